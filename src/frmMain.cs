@@ -55,9 +55,16 @@ namespace MellaVio
                 settings.DtdProcessing = DtdProcessing.Prohibit;
                 settings.XmlResolver = null;
                 XmlReader reader = XmlReader.Create(tr, settings);
-                curr = (List<cMemoObj>)deserializer.Deserialize(reader);
-                reader.Close();
-                tr.Close();
+                try
+                {
+                    curr = (List<cMemoObj>)deserializer.Deserialize(reader);
+                }
+                finally
+                {
+                    // Closed even when Deserialize throws, so the next write can open the file.
+                    reader.Close();
+                    tr.Close();
+                }
                 return curr;
         }
 
