@@ -117,6 +117,9 @@ namespace MellaVio
                 }
                 catch
                 {
+                    // The list stays empty and the next save rewrites memos.xml, so the unread file
+                    // is first kept beside it.
+                    File.Copy(memoLocation, memoLocation + ".bak", true);
                     MessageBox.Show("MellaVio could not load your memos correctly. Please try again.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
@@ -153,9 +156,8 @@ namespace MellaVio
                 MessageBox.Show("You must select a memo to remove.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            // MultiSelect is off and exactly one item must be selected, so the focused item is
-            // taken as the one to act on.
-            int itemIndex = lstNotifications.FocusedItem.Index;
+            // MultiSelect is off and exactly one item must be selected, so that item is acted on.
+            int itemIndex = lstNotifications.SelectedItems[0].Index;
             if (itemIndex >= 0)
             {
                 if (MessageBox.Show(String.Format("Are you sure you want to remove the memo: '{0}'?", currentMemos[itemIndex].Name), "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -177,7 +179,7 @@ namespace MellaVio
                 MessageBox.Show("You must select a memo to edit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            int itemIndex = lstNotifications.FocusedItem.Index;
+            int itemIndex = lstNotifications.SelectedItems[0].Index;
             if (itemIndex >= 0)
             {
                 string input = Microsoft.VisualBasic.Interaction.InputBox("Please re-name the memo.", "New Memo");
@@ -204,7 +206,7 @@ namespace MellaVio
                 MessageBox.Show("You must select a memo to colourise.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            int itemIndex = lstNotifications.FocusedItem.Index;
+            int itemIndex = lstNotifications.SelectedItems[0].Index;
             if (itemIndex >= 0)
             {
                 if (itemColour.ShowDialog() == DialogResult.OK)

@@ -162,14 +162,16 @@ namespace MellaVio.Tests
         }
 
         [Fact]
-        public void MalformedFileShowsTheErrorAndAddStillSaves()
+        public void MalformedFileShowsTheErrorIsKeptAndAddStillSaves()
         {
-            List<string> said = Start(twoMemos.Replace("-65536", "notanumber"));
+            string malformed = twoMemos.Replace("-65536", "notanumber");
+            List<string> said = Start(malformed);
             Assert.Contains(said, s => s.Contains("MellaVio could not load your memos correctly. Please try again."));
             Assert.Empty(List.Items);
             Click("stripMain_btnAdd_Click", DialogResult.OK, "After error");
             Assert.Equal("After error", Assert.Single(Saved()).Name);
             Assert.Equal("You currently have 1 memos.", Count);
+            Assert.Equal(malformed, File.ReadAllText(memos + ".bak"));
         }
 
         [Fact]
