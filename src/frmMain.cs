@@ -32,11 +32,11 @@ namespace MellaVio
         /// Rewrites the whole file with the full list after each change. StreamWriter replaces any
         /// existing content.
         /// </summary>
-        private static void writeToXml(List<cMemoObj> memo)
+        private static void writeToXml(List<cMemoObj> memos)
         {
                 TextWriter tw = new StreamWriter(memoLocation);
                 XmlSerializer s = new XmlSerializer(typeof(List<cMemoObj>));
-                s.Serialize(tw, memo);
+                s.Serialize(tw, memos);
                 tw.Flush();
                 tw.Close();
         }
@@ -104,16 +104,15 @@ namespace MellaVio
                 try
                 {
                     currentMemos = readFromXml();
-                    int itemIndex = 0;
                     foreach (cMemoObj item in currentMemos)
                     {
-                        ListViewItem lstMemos = lstNotifications.Items.Add(item.Name);
+                        ListViewItem memoItem = lstNotifications.Items.Add(item.Name);
                         // Colours are stored as ARGB ints; Color.White.ToArgb() is -1.
-                        lstMemos.BackColor = Color.FromArgb(item.Colour);
+                        memoItem.BackColor = Color.FromArgb(item.Colour);
                     }
 
-                    itemIndex = updateMemoCount(currentMemos);
-                    lblMemoCount.Text = String.Format("You currently have {0} memos.", itemIndex.ToString());
+                    int memoCount = updateMemoCount(currentMemos);
+                    lblMemoCount.Text = String.Format("You currently have {0} memos.", memoCount.ToString());
                 }
                 catch
                 {
@@ -139,12 +138,11 @@ namespace MellaVio
                 newMemo.Name = input;
                 newMemo.Colour = Color.White.ToArgb();
                 currentMemos.Add(newMemo);
-                ListViewItem lstMemos = lstNotifications.Items.Add(newMemo.Name);
-                lstMemos.BackColor = Color.FromArgb(newMemo.Colour);
+                ListViewItem memoItem = lstNotifications.Items.Add(newMemo.Name);
+                memoItem.BackColor = Color.FromArgb(newMemo.Colour);
                 writeToXml(currentMemos);
-                int returnValue = 0;
-                returnValue = updateMemoCount(currentMemos);
-                lblMemoCount.Text = String.Format("You currently have {0} memos.", returnValue.ToString());
+                int memoCount = updateMemoCount(currentMemos);
+                lblMemoCount.Text = String.Format("You currently have {0} memos.", memoCount.ToString());
             }
         }
 
@@ -166,8 +164,8 @@ namespace MellaVio
                     lstNotifications.Items[itemIndex].BackColor = Color.White;
                     lstNotifications.Items.RemoveAt(itemIndex);
                     writeToXml(currentMemos);
-                    itemIndex = updateMemoCount(currentMemos);
-                    lblMemoCount.Text = String.Format("You currently have {0} memos.", itemIndex.ToString());
+                    int memoCount = updateMemoCount(currentMemos);
+                    lblMemoCount.Text = String.Format("You currently have {0} memos.", memoCount.ToString());
                 }
             }
         }
