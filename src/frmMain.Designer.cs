@@ -29,7 +29,7 @@ namespace MellaVio
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
-            this.lstNotifications = new System.Windows.Forms.ListView();
+            this.lstMemos = new System.Windows.Forms.ListView();
             this.clmnName = new System.Windows.Forms.ColumnHeader();
             this.stripMain = new System.Windows.Forms.ToolStrip();
             this.stripMain_btnAdd = new System.Windows.Forms.ToolStripButton();
@@ -44,22 +44,22 @@ namespace MellaVio
             this.stripMain.SuspendLayout();
             this.SuspendLayout();
             // 
-            // lstNotifications
+            // lstMemos
             // 
-            this.lstNotifications.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.lstMemos.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.lstNotifications.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.lstMemos.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.clmnName});
-            this.lstNotifications.FullRowSelect = true;
-            this.lstNotifications.GridLines = true;
-            this.lstNotifications.Location = new System.Drawing.Point(8, 56);
-            this.lstNotifications.MultiSelect = false;
-            this.lstNotifications.Name = "lstNotifications";
-            this.lstNotifications.Size = new System.Drawing.Size(456, 136);
-            this.lstNotifications.TabIndex = 1;
-            this.lstNotifications.UseCompatibleStateImageBehavior = false;
-            this.lstNotifications.View = System.Windows.Forms.View.Details;
+            this.lstMemos.FullRowSelect = true;
+            this.lstMemos.GridLines = true;
+            this.lstMemos.Location = new System.Drawing.Point(8, 56);
+            this.lstMemos.MultiSelect = false;
+            this.lstMemos.Name = "lstMemos";
+            this.lstMemos.Size = new System.Drawing.Size(456, 136);
+            this.lstMemos.TabIndex = 1;
+            this.lstMemos.UseCompatibleStateImageBehavior = false;
+            this.lstMemos.View = System.Windows.Forms.View.Details;
             // 
             // clmnName
             // 
@@ -165,7 +165,7 @@ namespace MellaVio
             this.ClientSize = new System.Drawing.Size(472, 204);
             this.Controls.Add(this.lblMemoCount);
             this.Controls.Add(this.stripMain);
-            this.Controls.Add(this.lstNotifications);
+            this.Controls.Add(this.lstMemos);
             this.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -183,7 +183,7 @@ namespace MellaVio
 
         #endregion
 
-        private System.Windows.Forms.ListView lstNotifications;
+        private System.Windows.Forms.ListView lstMemos;
         private System.Windows.Forms.ColumnHeader clmnName;
         private System.Windows.Forms.ToolStrip stripMain;
         private System.Windows.Forms.ToolStripButton stripMain_btnAdd;

@@ -17,7 +17,7 @@ namespace MellaVio
         }
 
         /// <summary>
-        /// Item i in lstNotifications always matches currentMemos[i]. Add appends to both, and
+        /// Item i in lstMemos always matches currentMemos[i]. Add appends to both, and
         /// Remove deletes the same index from both, so the handlers can use the ListView index into
         /// this list.
         /// </summary>
@@ -106,7 +106,7 @@ namespace MellaVio
                     currentMemos = readFromXml();
                     foreach (cMemoObj item in currentMemos)
                     {
-                        ListViewItem memoItem = lstNotifications.Items.Add(item.Name);
+                        ListViewItem memoItem = lstMemos.Items.Add(item.Name);
                         // Colours are stored as ARGB ints; Color.White.ToArgb() is -1.
                         memoItem.BackColor = Color.FromArgb(item.Colour);
                     }
@@ -138,7 +138,7 @@ namespace MellaVio
                 newMemo.Name = input;
                 newMemo.Colour = Color.White.ToArgb();
                 currentMemos.Add(newMemo);
-                ListViewItem memoItem = lstNotifications.Items.Add(newMemo.Name);
+                ListViewItem memoItem = lstMemos.Items.Add(newMemo.Name);
                 memoItem.BackColor = Color.FromArgb(newMemo.Colour);
                 writeToXml(currentMemos);
                 int memoCount = updateMemoCount(currentMemos);
@@ -149,20 +149,20 @@ namespace MellaVio
         private void stripMain_btnRemove_Click(object sender, EventArgs e)
         {
             //Remove selected memo from memo file
-            if(lstNotifications.SelectedItems.Count != 1)
+            if(lstMemos.SelectedItems.Count != 1)
             {
                 MessageBox.Show("You must select a memo to remove.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             // MultiSelect is off and exactly one item must be selected, so that item is acted on.
-            int itemIndex = lstNotifications.SelectedItems[0].Index;
+            int itemIndex = lstMemos.SelectedItems[0].Index;
             if (itemIndex >= 0)
             {
                 if (MessageBox.Show(String.Format("Are you sure you want to remove the memo: '{0}'?", currentMemos[itemIndex].Name), "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     currentMemos.RemoveAt(itemIndex);
-                    lstNotifications.Items[itemIndex].BackColor = Color.White;
-                    lstNotifications.Items.RemoveAt(itemIndex);
+                    lstMemos.Items[itemIndex].BackColor = Color.White;
+                    lstMemos.Items.RemoveAt(itemIndex);
                     writeToXml(currentMemos);
                     int memoCount = updateMemoCount(currentMemos);
                     lblMemoCount.Text = String.Format("You currently have {0} memos.", memoCount.ToString());
@@ -172,19 +172,19 @@ namespace MellaVio
 
         private void stripMain_btnEdit_Click(object sender, EventArgs e)
         {
-            if (lstNotifications.SelectedItems.Count != 1)
+            if (lstMemos.SelectedItems.Count != 1)
             {
                 MessageBox.Show("You must select a memo to edit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            int itemIndex = lstNotifications.SelectedItems[0].Index;
+            int itemIndex = lstMemos.SelectedItems[0].Index;
             if (itemIndex >= 0)
             {
                 string input = Microsoft.VisualBasic.Interaction.InputBox("Please re-name the memo.", "New Memo");
                 if (String.IsNullOrEmpty(input) == false)
                 {
                     currentMemos[itemIndex].Name = input;
-                    lstNotifications.Items[itemIndex].Text = input;
+                    lstMemos.Items[itemIndex].Text = input;
                     // Renaming leaves the count unchanged, so the label is not refreshed.
                     writeToXml(currentMemos);
                 }
@@ -199,19 +199,19 @@ namespace MellaVio
 
         private void stripMain_btnColour_Click(object sender, EventArgs e)
         {
-            if (lstNotifications.SelectedItems.Count != 1)
+            if (lstMemos.SelectedItems.Count != 1)
             {
                 MessageBox.Show("You must select a memo to colourise.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            int itemIndex = lstNotifications.SelectedItems[0].Index;
+            int itemIndex = lstMemos.SelectedItems[0].Index;
             if (itemIndex >= 0)
             {
                 if (itemColour.ShowDialog() == DialogResult.OK)
                 {
                     Color applyColour = this.itemColour.Color;
                     currentMemos[itemIndex].Colour = applyColour.ToArgb();
-                    lstNotifications.Items[itemIndex].BackColor = applyColour;
+                    lstMemos.Items[itemIndex].BackColor = applyColour;
                     writeToXml(currentMemos);
                 }
             }

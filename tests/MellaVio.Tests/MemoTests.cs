@@ -62,7 +62,7 @@ namespace MellaVio.Tests
             return (T)typeof(frmMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
         }
 
-        ListView List { get { return Field<ListView>("lstNotifications"); } }
+        ListView List { get { return Field<ListView>("lstMemos"); } }
 
         string Count { get { return Field<Label>("lblMemoCount").Text; } }
 
